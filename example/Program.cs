@@ -20,7 +20,7 @@ var refuse = false;
 checkBox.StateChanging += (sender, e) =>
 {
     e.Cancel = refuse;
-    Console.WriteLine($"  check box StateChanging from {Show(checkBox.IsChecked)}{(refuse ? ", cancelled" : string.Empty)}");
+    Console.WriteLine($"  check box StateChanging {Show(checkBox.IsChecked)} -> {Show(e.IsChecked)}{(refuse ? ", cancelled" : string.Empty)}");
 };
 checkBox.StateChanged += (sender, e) => Console.WriteLine($"  check box StateChanged to {Show(e.IsChecked)}");
 toggle.StateChanging += (sender, e) => Console.WriteLine($"  switch StateChanging {Show(e.OldValue)} -> {Show(e.NewValue)}");

@@ -9,9 +9,17 @@ namespace Syncfusion.Maui.Buttons
     {
         private SfRadioButton previousItem;
 
-        private SfRadioButton PreviousItem
+        /// <summary>
+        /// Gets the <see cref="SfRadioButton"/> that was checked before and is unchecked by this selection.
+        /// </summary>
+        public SfRadioButton PreviousItem
         {
-            set
+            get
+            {
+                return this.previousItem;
+            }
+
+            private set
             {
                 this.previousItem = value;
             }

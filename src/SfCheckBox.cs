@@ -36,11 +36,16 @@ namespace Syncfusion.Maui.Buttons
         private bool? m_isChecked;
 
         /// <summary>
-        /// Sets a value indicating whether the <see cref="SfCheckBox"/> is checked or not.
+        /// Gets a value indicating whether the <see cref="SfCheckBox"/> will be checked or not if the change goes on.
         /// </summary>
-        internal bool? IsChecked
+        public bool? IsChecked
         {
-            set
+            get
+            {
+                return this.m_isChecked;
+            }
+
+            internal set
             {
                 this.m_isChecked = value;
             }

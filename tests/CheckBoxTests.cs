@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Reflection;
 using Syncfusion.Maui.Buttons;
 using Xunit;
 
@@ -12,8 +11,7 @@ namespace Buttons.Tests
         {
             var checkBox = AppHost.Show(new SfCheckBox());
             var seen = new List<string>();
-            var pending = typeof(StateChangingEventArgs).GetField("m_isChecked", BindingFlags.Instance | BindingFlags.NonPublic);
-            checkBox.StateChanging += (sender, e) => seen.Add($"changing {checkBox.IsChecked}>{pending.GetValue(e)}");
+            checkBox.StateChanging += (sender, e) => seen.Add($"changing {checkBox.IsChecked}>{e.IsChecked}");
             checkBox.StateChanged += (sender, e) => seen.Add($"changed {e.IsChecked} {AppHost.State(checkBox)}");
 
             checkBox.IsChecked = null;
