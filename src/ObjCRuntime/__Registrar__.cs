@@ -41,9 +41,9 @@ namespace ObjCRuntime {
 		/// <returns>The Objective-C type id for the specified managed type.</returns>
 		uint IManagedRegistrar.LookupTypeId (RuntimeTypeHandle type)
 		{
-			// 4294967295 is uint.MaxValue, returned for every type because this registrar maps no
-			// managed types to Objective-C ids.
-			return 4294967295;
+			// uint.MaxValue is returned for every type, because this registrar maps no managed
+			// types to Objective-C ids.
+			return uint.MaxValue;
 		}
 
 		/// <summary>
